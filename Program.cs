@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+// Plays Unity's part: loads the levels and sends the scripts Start, Update, touches and button presses.
+static class Program {
+	public static void Main () {
+		var menu = new elrilor ();
+		var truck = new cysavik { DisplayScore = new Text () };
+		var load = new Restart ();
+		string level = null;
+		Application.LoadLevel ("menu");
+		for (;;) {
+			if (level != Application.loadedLevelName) {
+				level = Application.loadedLevelName;
+				Debug.Log ("Level " + level);
+				load.RestartPanel = new GameObject ();
+				(level == "menu" ? menu : (MonoBehaviour)truck).SendMessage ("Start");
+			}
+			if (level != "menu") {
+				truck.SendMessage ("Update");
+				Console.WriteLine (truck.DisplayScore.text + (load.RestartPanel.activeSelf ? " RestartPanel" : ""));
+			}
+			string line = Console.ReadLine ();
+			if (line == null) return;
+			if (level == "menu") menu.SendMessage (line);
+			else if (line == "RestartGame") load.RestartGame ();
+			else {
+				var col = new Collider { tag = line };
+				truck.SendMessage ("OnTriggerEnter", col);
+				load.SendMessage ("OnTriggerEnter", col);
+			}
+		}
+	}
+}
