@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 
-// Plays Unity's part: loads the levels and sends the scripts Start, Update, touches and button presses.
+// Plays Unity's part: loads the levels and sends the scripts their messages.
 static class Program {
 	public static void Main () {
 		var menu = new elrilor ();
@@ -12,6 +12,7 @@ static class Program {
 		Application.LoadLevel ("menu");
 		for (;;) {
 			if (level != Application.loadedLevelName) {
+				if (level is not (null or "menu")) truck.SendMessage ("OnDestroy");
 				level = Application.loadedLevelName;
 				Debug.Log ("Level " + level);
 				load.RestartPanel = new GameObject ();

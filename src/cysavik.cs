@@ -65,4 +65,8 @@ public class cysavik : MonoBehaviour
 		AdRequest reklamIstegi = new AdRequest.Builder().Build();
 		reklamObjesi.LoadAd(reklamIstegi);
 	}
+	void OnDestroy ()
+	{
+		reklamObjesi.Destroy();
+	}
 }

@@ -19,7 +19,6 @@ namespace UnityEngine {
 		// Runs the routine to its end at once: each yield is a frame.
 		public void StartCoroutine (IEnumerator routine) { while (routine.MoveNext ()) { } }
 
-		// Calls this object's method of that name, if it has one.
 		public void SendMessage (string methodName, object value = null) {
 			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (this, value == null ? null : new[] { value });
 		}
