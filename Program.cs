@@ -5,7 +5,7 @@ using UnityEngine.UI;
 // Plays Unity's part: loads the levels and sends the scripts their messages.
 static class Program {
 	public static void Main () {
-		var menu = new elrilor ();
+		var menu = new Menu ();
 		var truck = new cysavik { DisplayScore = new Text () };
 		var load = new Restart ();
 		string level = null;

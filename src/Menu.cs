@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class elrilor : MonoBehaviour {
+public class Menu : MonoBehaviour {
 
 	public static int puan=0;
 	// Use this for initialization
