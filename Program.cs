@@ -6,7 +6,7 @@ using UnityEngine.UI;
 static class Program {
 	public static void Main () {
 		var menu = new Menu ();
-		var truck = new cysavik { DisplayScore = new Text () };
+		var truck = new Truck { DisplayScore = new Text () };
 		var load = new Restart ();
 		string level = null;
 		Application.LoadLevel ("menu");

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 using GoogleMobileAds;
 using GoogleMobileAds.Api;
 
-public class cysavik : MonoBehaviour
+public class Truck : MonoBehaviour
 {
 	public Text DisplayScore;
 	public static int puan=0;
